@@ -1,0 +1,16 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace Common
+{
+	public class PlCodeMastDS: DataSet
+	{
+        public PlCodeMastDS()
+        {
+            // Both tables come from one Schema instance, so they share its definitions.
+            Schema sch = new Schema();
+            this.Tables.Add(sch.plCodeMast());  // For existing plcodes
+            this.Tables.Add(sch.logmast());     // For logged plcodes
+        }
+    }
+}
