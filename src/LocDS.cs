@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Collections;
-using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Xml;
 

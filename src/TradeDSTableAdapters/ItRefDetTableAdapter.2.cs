@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
-using System.Windows.Forms;
 using System.Xml.Serialization;
 using Common.TradeDSTableAdapters;
 
