@@ -188,32 +188,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.uy != null)) {
-                    this.uy(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
+                if ((this.GoodsTrackRowChanged != null)) {
+                    this.GoodsTrackRowChanged(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ux != null)) {
-                    this.ux(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
+                if ((this.GoodsTrackRowChanging != null)) {
+                    this.GoodsTrackRowChanging(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.va != null)) {
-                    this.va(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
+                if ((this.GoodsTrackRowDeleted != null)) {
+                    this.GoodsTrackRowDeleted(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.uz != null)) {
-                    this.uz(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
+                if ((this.GoodsTrackRowDeleting != null)) {
+                    this.GoodsTrackRowDeleting(this, new GoodsTrackRowChangeEvent(((GoodsTrackRow)(e.Row)), e.Action));
                 }
             }
             

@@ -466,13 +466,9 @@ namespace Common {
             
             private global::System.Data.DataColumn columnToRackId;
             
-            private GoodsDetRowChangeEventHandler GoodsDetRowChanging;
             
-            private GoodsDetRowChangeEventHandler GoodsDetRowChanged;
             
-            private GoodsDetRowChangeEventHandler GoodsDetRowDeleting;
             
-            private GoodsDetRowChangeEventHandler GoodsDetRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GoodsDetDataTable() {

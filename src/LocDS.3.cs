@@ -14,7 +14,6 @@ namespace Common {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class LocSecRow : global::System.Data.DataRow {
 
             /// <summary>

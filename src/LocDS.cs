@@ -881,7 +881,6 @@ namespace Common
             }
         }
 
-        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class LocRightRow : DataRow
         {
             private LocRightDataTable tableLocRight;

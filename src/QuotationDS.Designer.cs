@@ -168,32 +168,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.qb != null)) {
-                    this.qb(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
+                if ((this.QuotAddRowChanged != null)) {
+                    this.QuotAddRowChanged(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.qa != null)) {
-                    this.qa(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
+                if ((this.QuotAddRowChanging != null)) {
+                    this.QuotAddRowChanging(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.qd != null)) {
-                    this.qd(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
+                if ((this.QuotAddRowDeleted != null)) {
+                    this.QuotAddRowDeleted(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.qc != null)) {
-                    this.qc(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
+                if ((this.QuotAddRowDeleting != null)) {
+                    this.QuotAddRowDeleting(this, new QuotAddRowChangeEvent(((QuotAddRow)(e.Row)), e.Action));
                 }
             }
             

@@ -368,32 +368,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.GoodsAddRowChanged != null)) {
-                    this.GoodsAddRowChanged(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
+                if ((this.kf != null)) {
+                    this.kf(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.GoodsAddRowChanging != null)) {
-                    this.GoodsAddRowChanging(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
+                if ((this.ke != null)) {
+                    this.ke(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.GoodsAddRowDeleted != null)) {
-                    this.GoodsAddRowDeleted(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
+                if ((this.kh != null)) {
+                    this.kh(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.GoodsAddRowDeleting != null)) {
-                    this.GoodsAddRowDeleting(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
+                if ((this.kg != null)) {
+                    this.kg(this, new GoodsAddRowChangeEvent(((GoodsAddRow)(e.Row)), e.Action));
                 }
             }
 

@@ -171,32 +171,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mj != null)) {
-                    this.mj(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
+                if ((this.itRefMastRowChangedHandler != null)) {
+                    this.itRefMastRowChangedHandler(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.mi != null)) {
-                    this.mi(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
+                if ((this.itRefMastRowChangingHandler != null)) {
+                    this.itRefMastRowChangingHandler(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ml != null)) {
-                    this.ml(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
+                if ((this.itRefMastRowDeletedHandler != null)) {
+                    this.itRefMastRowDeletedHandler(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mk != null)) {
-                    this.mk(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
+                if ((this.itRefMastRowDeletingHandler != null)) {
+                    this.itRefMastRowDeletingHandler(this, new ItRefMastRowChangeEvent(((ItRefMastRow)(e.Row)), e.Action));
                 }
             }
             

@@ -3,7 +3,6 @@ namespace Common {
     
     public partial class TradeDS : global::System.Data.DataSet {
         public partial class GoodsDetRow : global::System.Data.DataRow {
-            private GoodsDetDataTable tableGoodsDet;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TradeCode {
