@@ -1,6 +1,10 @@
 // Stand-in for SQL Server, not the real server: see TdsServer.cs.
-// Usage: dotnet run --project stubs/SqlServer [port]   (default 1433, on this machine's loopback)
+// Usage: dotnet run --project stubs/SqlServer [port] [script.sql ...]
+// Listens on this machine's loopback (port 1433 by default) after running the given T-SQL scripts,
+// whose batches are separated by GO lines.
 using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace SqlServerStandIn
@@ -9,8 +13,14 @@ namespace SqlServerStandIn
     {
         public static int Main(string[] args)
         {
-            int port = args.Length > 0 ? int.Parse(args[0]) : 1433;
+            int port = 1433;
             var server = new TdsServer();
+            foreach (string arg in args)
+            {
+                if (int.TryParse(arg, out int p)) { port = p; continue; }
+                foreach (string batch in Regex.Split(File.ReadAllText(arg), @"^\s*GO\s*$", RegexOptions.Multiline))
+                    if (batch.Trim().Length > 0) server.Run(batch);
+            }
             server.Start(port);
             Console.WriteLine("SQL Server stand-in listening on localhost," + server.Port + " (SQLite in memory). Ctrl+C stops it.");
             var stop = new ManualResetEventSlim();

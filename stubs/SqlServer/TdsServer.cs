@@ -321,6 +321,13 @@ namespace SqlServerStandIn
 
         // ---- execution ----
 
+        /// <summary>Runs a T-SQL batch directly, as the startup scripts need; throws on an error.</summary>
+        public void Run(string sql)
+        {
+            var r = new MemoryStream();
+            if (!Execute(sql, new Dictionary<string, object>(), r, 0xFD)) throw new InvalidOperationException("Script batch failed: " + sql);
+        }
+
         /// <summary>Runs each statement of the text in turn; answers with its rows or count.</summary>
         bool Execute(string sql, Dictionary<string, object> args, MemoryStream r, byte doneToken)
         {
