@@ -83,14 +83,23 @@ namespace SqlServerStandIn
                     while ((message = ReadMessage(stream, out type)) != null)
                     {
                         var reply = new MemoryStream();
-                        switch (type)
+                        try
                         {
-                            case 0x12: PreLogin(reply); break;
-                            case 0x10: Login(reply); break;
-                            case 0x01: Batch(message, reply); break;
-                            case 0x03: Rpc(message, reply); break;
-                            case 0x06: Done(reply, 0xFD, 0x20, 0, 0); break;
-                            default: Error(reply, "Unsupported TDS message type " + type); Done(reply, 0xFD, 0x02, 0, 0); break;
+                            switch (type)
+                            {
+                                case 0x12: PreLogin(reply); break;
+                                case 0x10: Login(reply); break;
+                                case 0x01: Batch(message, reply); break;
+                                case 0x03: Rpc(message, reply); break;
+                                case 0x06: Done(reply, 0xFD, 0x20, 0, 0); break;
+                                default: throw new NotSupportedException("Unsupported TDS message type " + type);
+                            }
+                        }
+                        catch (Exception e) when (!(e is IOException))
+                        {
+                            reply.SetLength(0);
+                            Error(reply, e.Message);
+                            Done(reply, 0xFD, 0x02, 0, 0);
                         }
                         WriteMessage(stream, reply.ToArray());
                     }
@@ -235,7 +244,8 @@ namespace SqlServerStandIn
                 string pname = Encoding.Unicode.GetString(m, pos, n * 2);
                 pos += n * 2;
                 pos++; // status
-                values.Add(new KeyValuePair<string, object>(pname, ReadValue(m, ref pos)));
+                try { values.Add(new KeyValuePair<string, object>(pname, ReadValue(m, ref pos))); }
+                catch (NotSupportedException e) { throw new NotSupportedException(e.Message + " (" + pname + ")"); }
             }
             var args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             for (int i = 2; i < values.Count; i++) args[values[i].Key] = values[i].Value;
@@ -281,6 +291,16 @@ namespace SqlServerStandIn
                             pos += len;
                         }
                         return enc.GetString(data);
+                    }
+                case 0x63: case 0x23:
+                    {
+                        pos += 4 + 5; // max length, collation
+                        int len = BitConverter.ToInt32(m, pos);
+                        pos += 4;
+                        if (len < 0) return DBNull.Value;
+                        string text = (type == 0x63 ? Encoding.Unicode : Encoding.Latin1).GetString(m, pos, len);
+                        pos += len;
+                        return text;
                     }
                 case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x24:
                     {
@@ -374,7 +394,8 @@ namespace SqlServerStandIn
                     }
                     var rows = new List<object[]>();
                     var declared = new string[reader.FieldCount];
-                    for (int c = 0; c < reader.FieldCount; c++) declared[c] = Declared(reader, c);
+                    var schema = reader.GetColumnSchema();
+                    for (int c = 0; c < reader.FieldCount; c++) declared[c] = Declared(schema[c]);
                     while (reader.Read())
                     {
                         var row = new object[reader.FieldCount];
@@ -393,11 +414,10 @@ namespace SqlServerStandIn
             }
         }
 
-        string Declared(SqliteDataReader reader, int c)
+        string Declared(DbColumn col)
         {
             // Column references carry the table's declared type, read whole (with precision and
             // scale) from the table's definition; expressions only their values' type.
-            DbColumn col = reader.GetColumnSchema()[c];
             if (col.BaseColumnName == null || col.BaseTableName == null) return null;
             using (SqliteCommand info = db.CreateCommand())
             {
