@@ -113,32 +113,32 @@ namespace Common {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ld != null)) {
-                    this.ld(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
+                if ((this.LogMastRowChanged != null)) {
+                    this.LogMastRowChanged(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lc != null)) {
-                    this.lc(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
+                if ((this.LogMastRowChanging != null)) {
+                    this.LogMastRowChanging(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lf != null)) {
-                    this.lf(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
+                if ((this.LogMastRowDeleted != null)) {
+                    this.LogMastRowDeleted(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.le != null)) {
-                    this.le(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
+                if ((this.LogMastRowDeleting != null)) {
+                    this.LogMastRowDeleting(this, new LogMastRowChangeEvent(((LogMastRow)(e.Row)), e.Action));
                 }
             }
             

@@ -187,32 +187,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mf != null)) {
-                    this.mf(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
+                if ((this.GoodsDetRowChanged != null)) {
+                    this.GoodsDetRowChanged(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.me != null)) {
-                    this.me(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
+                if ((this.GoodsDetRowChanging != null)) {
+                    this.GoodsDetRowChanging(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.mh != null)) {
-                    this.mh(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
+                if ((this.GoodsDetRowDeleted != null)) {
+                    this.GoodsDetRowDeleted(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mg != null)) {
-                    this.mg(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
+                if ((this.GoodsDetRowDeleting != null)) {
+                    this.GoodsDetRowDeleting(this, new GoodsDetRowChangeEvent(((GoodsDetRow)(e.Row)), e.Action));
                 }
             }
 

@@ -189,32 +189,32 @@ namespace Common {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.kb != null)) {
-                    this.kb(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
+                if ((this.AcRefMastRowChanged != null)) {
+                    this.AcRefMastRowChanged(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ka != null)) {
-                    this.ka(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
+                if ((this.AcRefMastRowChanging != null)) {
+                    this.AcRefMastRowChanging(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.kd != null)) {
-                    this.kd(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
+                if ((this.AcRefMastRowDeleted != null)) {
+                    this.AcRefMastRowDeleted(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.kc != null)) {
-                    this.kc(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
+                if ((this.AcRefMastRowDeleting != null)) {
+                    this.AcRefMastRowDeleting(this, new AcRefMastRowChangeEvent(((AcRefMastRow)(e.Row)), e.Action));
                 }
             }
             

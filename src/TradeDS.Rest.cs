@@ -975,13 +975,13 @@ namespace Common {
                 }
             }
             
-            private AcRefMastRowChangeEventHandler ka;
+            public event AcRefMastRowChangeEventHandler AcRefMastRowChanging;
             
-            private AcRefMastRowChangeEventHandler kb;
+            public event AcRefMastRowChangeEventHandler AcRefMastRowChanged;
             
-            private AcRefMastRowChangeEventHandler kc;
+            public event AcRefMastRowChangeEventHandler AcRefMastRowDeleting;
             
-            private AcRefMastRowChangeEventHandler kd;
+            public event AcRefMastRowChangeEventHandler AcRefMastRowDeleted;
         }
         
         public delegate void AcRefDetRowChangeEventHandler(object sender, AcRefDetRowChangeEvent e);
@@ -3551,13 +3551,13 @@ namespace Common {
                 }
             }
             
-            private GoodsDetRowChangeEventHandler me;
+            public event GoodsDetRowChangeEventHandler GoodsDetRowChanging;
             
-            private GoodsDetRowChangeEventHandler mf;
+            public event GoodsDetRowChangeEventHandler GoodsDetRowChanged;
             
-            private GoodsDetRowChangeEventHandler mg;
+            public event GoodsDetRowChangeEventHandler GoodsDetRowDeleting;
             
-            private GoodsDetRowChangeEventHandler mh;
+            public event GoodsDetRowChangeEventHandler GoodsDetRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
@@ -4839,13 +4839,13 @@ namespace Common {
                 }
             }
             
-            private LogMastRowChangeEventHandler lc;
+            public event LogMastRowChangeEventHandler LogMastRowChanging;
             
-            private LogMastRowChangeEventHandler ld;
+            public event LogMastRowChangeEventHandler LogMastRowChanged;
             
-            private LogMastRowChangeEventHandler le;
+            public event LogMastRowChangeEventHandler LogMastRowDeleting;
             
-            private LogMastRowChangeEventHandler lf;
+            public event LogMastRowChangeEventHandler LogMastRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {

@@ -82,7 +82,11 @@ namespace Common.Tests
             foreach (DataTable table in ds.Tables)
             {
                 EventInfo changed = table.GetType().GetEvents().FirstOrDefault(e => e.Name.EndsWith("RowChanged"));
-                if (changed == null) continue;
+                if (changed == null)
+                {
+                    Assert.Null(setType.GetNestedType(table.TableName + "RowChangeEvent"));
+                    continue;
+                }
                 object seen = null;
                 Type args = changed.EventHandlerType.GetMethod("Invoke").GetParameters()[1].ParameterType;
                 var sender = System.Linq.Expressions.Expression.Parameter(typeof(object));
