@@ -466,10 +466,6 @@ namespace Common {
             
             private global::System.Data.DataColumn columnToRackId;
             
-            
-            
-            
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GoodsDetDataTable() {
                 this.TableName = "GoodsDet";

@@ -260,11 +260,11 @@ namespace SqlServerStandIn
             byte type = m[pos++];
             switch (type)
             {
-                case 0xE7: case 0xA7: case 0xAF: case 0xEF:
+                case 0xE7: case 0xA7:
                     {
                         ushort max = BitConverter.ToUInt16(m, pos);
                         pos += 2 + 5;
-                        Encoding enc = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1;
+                        Encoding enc = type == 0xE7 ? Encoding.Unicode : Encoding.Latin1;
                         byte[] data;
                         if (max == 0xFFFF)
                         {
@@ -292,29 +292,24 @@ namespace SqlServerStandIn
                         }
                         return enc.GetString(data);
                     }
-                case 0x63: case 0x23:
+                case 0x63:
                     {
                         pos += 4 + 5; // max length, collation
                         int len = BitConverter.ToInt32(m, pos);
                         pos += 4;
                         if (len < 0) return DBNull.Value;
-                        string text = (type == 0x63 ? Encoding.Unicode : Encoding.Latin1).GetString(m, pos, len);
+                        string text = Encoding.Unicode.GetString(m, pos, len);
                         pos += len;
                         return text;
                     }
-                case 0x26: case 0x68: case 0x6D: case 0x6F: case 0x24:
+                case 0x26: case 0x6F:
                     {
                         pos++; // max length
                         int len = m[pos++];
                         if (len == 0) return DBNull.Value;
                         object v;
                         if (type == 0x26) v = len == 1 ? m[pos] : len == 2 ? BitConverter.ToInt16(m, pos) : len == 4 ? BitConverter.ToInt32(m, pos) : (object)BitConverter.ToInt64(m, pos);
-                        else if (type == 0x68) v = m[pos] != 0;
-                        else if (type == 0x6D) v = len == 4 ? BitConverter.ToSingle(m, pos) : (object)BitConverter.ToDouble(m, pos);
-                        else if (type == 0x24) { var g = new byte[16]; Array.Copy(m, pos, g, 0, 16); v = new Guid(g).ToString(); }
-                        else v = len == 4
-                            ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(m, pos)).AddMinutes(BitConverter.ToUInt16(m, pos + 2))
-                            : new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, pos)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(m, pos + 4) * 10 / 3.0));
+                        else v = new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, pos)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(m, pos + 4) * 10 / 3.0));
                         pos += len;
                         return v;
                     }
@@ -331,9 +326,6 @@ namespace SqlServerStandIn
                         pos += len;
                         return new decimal(bits[0], bits[1], bits[2], !positive, scale);
                     }
-                case 0x38: { int v = BitConverter.ToInt32(m, pos); pos += 4; return v; }
-                case 0x34: { short v = BitConverter.ToInt16(m, pos); pos += 2; return v; }
-                case 0x7F: { long v = BitConverter.ToInt64(m, pos); pos += 8; return v; }
                 default:
                     throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported by the stand-in");
             }
@@ -434,7 +426,6 @@ namespace SqlServerStandIn
         {
             if (v is decimal) return (double)(decimal)v;
             if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
-            if (v is bool) return (bool)v ? 1 : 0;
             return v;
         }
 
@@ -468,7 +459,7 @@ namespace SqlServerStandIn
 
         // ---- results ----
 
-        enum Kind { Text, Int, Decimal, DateTime, Float, Bit }
+        enum Kind { Text, Int, Decimal, DateTime }
 
         class Column
         {
@@ -481,16 +472,13 @@ namespace SqlServerStandIn
                 Name = name;
                 string t = (declared ?? "TEXT").ToUpperInvariant();
                 Match dec = Regex.Match(t, @"^(DECIMAL|NUMERIC)\s*\(\s*(\d+)\s*(?:,\s*(\d+))?\s*\)");
-                if (dec.Success || t.StartsWith("DECIMAL") || t.StartsWith("NUMERIC") || t.StartsWith("MONEY"))
+                if (dec.Success || t.StartsWith("DECIMAL") || t.StartsWith("NUMERIC"))
                 {
                     Kind = Kind.Decimal;
                     if (dec.Success) { Precision = byte.Parse(dec.Groups[2].Value); Scale = dec.Groups[3].Success ? byte.Parse(dec.Groups[3].Value) : (byte)0; }
-                    else if (t.StartsWith("MONEY")) { Precision = 19; Scale = 4; }
                 }
                 else if (t.Contains("CHAR") || t.Contains("TEXT") || t == "BLOB") Kind = Kind.Text;
                 else if (t.StartsWith("DATE") || t.StartsWith("SMALLDATETIME")) Kind = Kind.DateTime;
-                else if (t == "BIT") Kind = Kind.Bit;
-                else if (t.StartsWith("FLOAT") || t == "REAL" || t.StartsWith("DOUBLE")) Kind = Kind.Float;
                 else if (t == "SMALLINT") { Kind = Kind.Int; Size = 2; }
                 else if (t == "TINYINT") { Kind = Kind.Int; Size = 1; }
                 else if (t == "BIGINT" || t == "INTEGER") { Kind = Kind.Int; Size = 8; }
@@ -513,8 +501,6 @@ namespace SqlServerStandIn
                     case Kind.Int: r.WriteByte(0x26); r.WriteByte(c.Size); break;
                     case Kind.Decimal: r.WriteByte(0x6A); r.WriteByte(17); r.WriteByte(c.Precision); r.WriteByte(c.Scale); break;
                     case Kind.DateTime: r.WriteByte(0x6F); r.WriteByte(8); break;
-                    case Kind.Float: r.WriteByte(0x6D); r.WriteByte(8); break;
-                    case Kind.Bit: r.WriteByte(0x68); r.WriteByte(1); break;
                 }
                 byte[] name = Encoding.Unicode.GetBytes(c.Name);
                 r.WriteByte((byte)c.Name.Length);
@@ -543,16 +529,6 @@ namespace SqlServerStandIn
                     long n = Convert.ToInt64(v, CultureInfo.InvariantCulture);
                     r.WriteByte(c.Size);
                     r.Write(BitConverter.GetBytes(n), 0, c.Size);
-                    return;
-                case Kind.Bit:
-                    if (isNull) { r.WriteByte(0); return; }
-                    r.WriteByte(1);
-                    r.WriteByte((byte)(Convert.ToInt64(v, CultureInfo.InvariantCulture) != 0 ? 1 : 0));
-                    return;
-                case Kind.Float:
-                    if (isNull) { r.WriteByte(0); return; }
-                    r.WriteByte(8);
-                    r.Write(BitConverter.GetBytes(Convert.ToDouble(v, CultureInfo.InvariantCulture)), 0, 8);
                     return;
                 case Kind.Decimal:
                     {

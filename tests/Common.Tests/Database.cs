@@ -32,17 +32,6 @@ namespace Common.Tests
             }
         }
 
-        public object Scalar(string sql, params SqlParameter[] args)
-        {
-            using (var c = new SqlConnection(Properties.Settings.Default.acConnectionString))
-            using (var cmd = new SqlCommand(sql, c))
-            {
-                cmd.Parameters.AddRange(args);
-                c.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         public void Dispose() => server.Stop();
     }
 
